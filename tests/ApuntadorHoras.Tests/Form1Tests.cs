@@ -1,0 +1,149 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ApuntadorHoras.Tests
+{
+    public class Form1Tests : IDisposable
+    {
+        private readonly Form1 form = new Form1();
+
+        public Form1Tests()
+        {
+            form.Show();
+        }
+
+        public void Dispose()
+        {
+            form.Dispose();
+        }
+
+        internal Proyecto anadir(string nombre)
+        {
+            form.nombreNuevoProyecto.Text = nombre;
+            form.anadirProyecto.PerformClick();
+            return (Proyecto)form.flowLayoutPanel1.Controls[form.flowLayoutPanel1.Controls.Count - 1];
+        }
+
+        internal static void lanzar(object control, string evento, EventArgs e)
+        {
+            control.GetType().GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
+        }
+
+        internal static void pulsar(Proyecto proyecto, string boton)
+        {
+            ((Button)proyecto.Controls[boton]).PerformClick();
+        }
+
+        internal static void escribirTiempo(Proyecto proyecto, string texto)
+        {
+            proyecto.TiempoProyecto.Text = texto;
+            lanzar(proyecto.TiempoProyecto, "OnLostFocus", EventArgs.Empty);
+        }
+
+        private int indice(Proyecto proyecto)
+        {
+            return form.flowLayoutPanel1.Controls.GetChildIndex(proyecto);
+        }
+
+        [Fact]
+        public void anadirAgregaProyectoYNombreEnBlancoNinguno()
+        {
+            Proyecto a = anadir("Alfa");
+            Assert.Equal("Alfa", a.NombreProyecto.Text);
+            Assert.Equal("", form.nombreNuevoProyecto.Text);
+            anadir("   ");
+            Assert.Single(form.flowLayoutPanel1.Controls);
+        }
+
+        [Fact]
+        public void startStopUnoALaVezYElTotalSigue()
+        {
+            Proyecto a = anadir("A"), b = anadir("B"), c = anadir("C");
+            pulsar(a, "Pin");
+            pulsar(c, "Start");
+            Assert.Equal("Stop", c.Controls["Start"].Text);
+            Assert.Equal(1, indice(c));
+            Assert.True(form.timer1.Enabled);
+            pulsar(b, "Start");
+            Assert.False(c.Started);
+            Assert.Equal("Start", c.Controls["Start"].Text);
+            Assert.Equal(1, indice(b));
+            escribirTiempo(a, "0,5");
+            form.actualizarHoras(3600);
+            Assert.Equal(1f, b.tiempoDedicado, 3);
+            Assert.Equal(0f, c.tiempoDedicado);
+            Assert.Equal("1,00", b.TiempoProyecto.Text);
+            Assert.Equal("1,50", form.HorasTrabajo.Text);
+            pulsar(b, "Start");
+            Assert.False(form.timer1.Enabled);
+        }
+
+        [Fact]
+        public void elRelojCuentaSegundosEnterosYGuardaElResto()
+        {
+            Proyecto a = anadir("A");
+            pulsar(a, "Start");
+            form.ultimaCuenta = DateTime.UtcNow.AddSeconds(-5400.5);
+            lanzar(form.timer1, "OnTick", EventArgs.Empty);
+            Assert.Equal(1.5f, a.tiempoDedicado, 3);
+            Assert.Equal("1,50", form.HorasTrabajo.Text);
+            Assert.InRange((DateTime.UtcNow - form.ultimaCuenta).TotalSeconds, 0.5, 1);
+        }
+
+        [Theory]
+        [InlineData(false, "1,5", 1.5f, "1,5")]
+        [InlineData(false, "abc", 0f, "0,00")]
+        [InlineData(true, "01:30:00", 1.5f, "01:30:00")]
+        [InlineData(true, "-00:30:00", -0.5f, "-00:30:00")]
+        [InlineData(true, "1,5", 0f, "00:00:00")]
+        public void tiempoEscritoAMano(bool hms, string texto, float horas, string queda)
+        {
+            form.formatoTiempo.Checked = hms;
+            Proyecto a = anadir("A");
+            escribirTiempo(a, texto);
+            Assert.Equal(horas, a.tiempoDedicado, 3);
+            Assert.Equal(queda, a.TiempoProyecto.Text);
+            Assert.Equal(string.Format("{0:F2}", horas), form.HorasTrabajo.Text);
+        }
+
+        [Fact]
+        public void elFormatoCambiaElTiempoDeCadaProyecto()
+        {
+            Proyecto a = anadir("A"), b = anadir("B");
+            escribirTiempo(a, "-0,5");
+            escribirTiempo(b, "1,25");
+            form.formatoTiempo.Checked = true;
+            Assert.Equal("-00:30:00", a.TiempoProyecto.Text);
+            Assert.Equal("01:15:00", b.TiempoProyecto.Text);
+            form.formatoTiempo.Checked = false;
+            Assert.Equal("1,25", b.TiempoProyecto.Text);
+        }
+
+        [Fact]
+        public void pinYQuitarPin()
+        {
+            Proyecto a = anadir("A"), b = anadir("B"), c = anadir("C");
+            pulsar(c, "Pin");
+            Assert.Equal(1, form.numeroPins);
+            pulsar(b, "Pin");
+            Assert.Equal(new[] { 0, 1, 2 }, new[] { indice(b), indice(c), indice(a) });
+            Assert.Equal(2, form.numeroPins);
+            pulsar(b, "Pin");
+            Assert.Equal(new[] { 0, 1, 2 }, new[] { indice(c), indice(b), indice(a) });
+            Assert.Equal(1, form.numeroPins);
+        }
+
+        [Fact]
+        public void laXVaciaLasActividades()
+        {
+            Proyecto a = anadir("A");
+            a.ActividadesProyecto.Text = "reunión";
+            pulsar(a, "borrarActivs");
+            Assert.Equal("", a.ActividadesProyecto.Text);
+        }
+    }
+}
