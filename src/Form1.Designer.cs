@@ -36,6 +36,10 @@ namespace ApuntadorHoras
             this.formatoTiempo = new System.Windows.Forms.CheckBox();
             this.label1 = new System.Windows.Forms.Label();
             this.HorasTrabajo = new System.Windows.Forms.TextBox();
+            this.redondear = new System.Windows.Forms.Button();
+            this.ajustarMenores = new System.Windows.Forms.CheckBox();
+            this.limpiar = new System.Windows.Forms.Button();
+            this.resultadoRedondeo = new System.Windows.Forms.TextBox();
             this.flowLayoutPanel1 = new System.Windows.Forms.FlowLayoutPanel();
             this.SuspendLayout();
             // 
@@ -92,16 +96,61 @@ namespace ApuntadorHoras
             this.HorasTrabajo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
             this.toolTip1.SetToolTip(this.HorasTrabajo, "Horas trabajadas en total");
             // 
+            // redondear
+            // 
+            this.redondear.Location = new System.Drawing.Point(12, 38);
+            this.redondear.Name = "redondear";
+            this.redondear.Size = new System.Drawing.Size(75, 23);
+            this.redondear.TabIndex = 5;
+            this.redondear.Text = "Redondear";
+            this.redondear.UseVisualStyleBackColor = true;
+            this.redondear.Click += new System.EventHandler(this.redondear_Click);
+            this.toolTip1.SetToolTip(this.redondear, "Redondea el tiempo de cada proyecto a cuartos de hora");
+            // 
+            // ajustarMenores
+            // 
+            this.ajustarMenores.AutoSize = true;
+            this.ajustarMenores.Location = new System.Drawing.Point(93, 42);
+            this.ajustarMenores.Name = "ajustarMenores";
+            this.ajustarMenores.Size = new System.Drawing.Size(101, 17);
+            this.ajustarMenores.TabIndex = 6;
+            this.ajustarMenores.Text = "Ajustar menores";
+            this.ajustarMenores.UseVisualStyleBackColor = true;
+            this.toolTip1.SetToolTip(this.ajustarMenores, "Sube a un cuarto de hora lo que no llega a un octavo");
+            // 
+            // limpiar
+            // 
+            this.limpiar.Location = new System.Drawing.Point(12, 67);
+            this.limpiar.Name = "limpiar";
+            this.limpiar.Size = new System.Drawing.Size(75, 23);
+            this.limpiar.TabIndex = 7;
+            this.limpiar.Text = "Limpiar";
+            this.limpiar.UseVisualStyleBackColor = true;
+            this.limpiar.Click += new System.EventHandler(this.limpiar_Click);
+            this.toolTip1.SetToolTip(this.limpiar, "Pone a cero el tiempo y borra las actividades de todos los proyectos");
+            // 
+            // resultadoRedondeo
+            // 
+            this.resultadoRedondeo.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.resultadoRedondeo.Location = new System.Drawing.Point(210, 38);
+            this.resultadoRedondeo.Multiline = true;
+            this.resultadoRedondeo.Name = "resultadoRedondeo";
+            this.resultadoRedondeo.ReadOnly = true;
+            this.resultadoRedondeo.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.resultadoRedondeo.Size = new System.Drawing.Size(362, 52);
+            this.resultadoRedondeo.TabIndex = 8;
+            // 
             // flowLayoutPanel1
             // 
             this.flowLayoutPanel1.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.flowLayoutPanel1.AutoScroll = true;
-            this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 40);
+            this.flowLayoutPanel1.Location = new System.Drawing.Point(0, 96);
             this.flowLayoutPanel1.Name = "flowLayoutPanel1";
-            this.flowLayoutPanel1.Size = new System.Drawing.Size(584, 421);
-            this.flowLayoutPanel1.TabIndex = 5;
+            this.flowLayoutPanel1.Size = new System.Drawing.Size(584, 365);
+            this.flowLayoutPanel1.TabIndex = 9;
             // 
             // Form1
             // 
@@ -113,6 +162,10 @@ namespace ApuntadorHoras
             this.Controls.Add(this.formatoTiempo);
             this.Controls.Add(this.label1);
             this.Controls.Add(this.HorasTrabajo);
+            this.Controls.Add(this.redondear);
+            this.Controls.Add(this.ajustarMenores);
+            this.Controls.Add(this.limpiar);
+            this.Controls.Add(this.resultadoRedondeo);
             this.Controls.Add(this.flowLayoutPanel1);
             this.Name = "Form1";
             this.Text = "Apuntador de horas";
@@ -129,6 +182,10 @@ namespace ApuntadorHoras
         public System.Windows.Forms.CheckBox formatoTiempo;
         private System.Windows.Forms.Label label1;
         public System.Windows.Forms.TextBox HorasTrabajo;
+        internal System.Windows.Forms.Button redondear;
+        internal System.Windows.Forms.CheckBox ajustarMenores;
+        internal System.Windows.Forms.Button limpiar;
+        internal System.Windows.Forms.TextBox resultadoRedondeo;
         public System.Windows.Forms.FlowLayoutPanel flowLayoutPanel1;
     }
 }

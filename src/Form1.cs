@@ -63,6 +63,24 @@ namespace ApuntadorHoras
             actualizarHoras(segundos);
         }
 
+        private void redondear_Click(object sender, EventArgs e)
+        {
+            string resultado = "";
+            foreach (Proyecto proyecto in flowLayoutPanel1.Controls)
+            {
+                proyecto.actualizarTiempoProyecto(ajustarMenores.Checked);
+                resultado += string.Format("{0}: {1} (restos {2})", proyecto.NombreProyecto.Text, proyecto.tiempoRedondeadoText, proyecto.tiempoRestosText) + Environment.NewLine;
+            }
+            resultadoRedondeo.Text = resultado;
+        }
+
+        private void limpiar_Click(object sender, EventArgs e)
+        {
+            foreach (Proyecto proyecto in flowLayoutPanel1.Controls)
+                proyecto.clearCosos();
+            actualizarHoras(0);
+        }
+
         private void formatoTiempo_CheckedChanged(object sender, EventArgs e)
         {
             foreach (Proyecto proyecto in flowLayoutPanel1.Controls)

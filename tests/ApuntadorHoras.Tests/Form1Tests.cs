@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
@@ -144,6 +145,33 @@ namespace ApuntadorHoras.Tests
             a.ActividadesProyecto.Text = "reunión";
             pulsar(a, "borrarActivs");
             Assert.Equal("", a.ActividadesProyecto.Text);
+        }
+
+        [Fact]
+        public void redondearACuartosConYSinAjustarMenores()
+        {
+            escribirTiempo(anadir("A"), "1,10");
+            escribirTiempo(anadir("B"), "1,20");
+            escribirTiempo(anadir("C"), "2,95");
+            escribirTiempo(anadir("D"), "0,05");
+            form.redondear.PerformClick();
+            Assert.Equal(new[] { "A: 1,00 (restos 0,10)", "B: 1,25 (restos -0,05)", "C: 3,00 (restos -0,05)", "D: 0,00 (restos 0,05)" }, form.resultadoRedondeo.Lines.Take(4));
+            form.ajustarMenores.Checked = true;
+            form.redondear.PerformClick();
+            Assert.Equal("D: 0,25 (restos -0,20)", form.resultadoRedondeo.Lines[3]);
+        }
+
+        [Fact]
+        public void limpiarPoneACeroTiemposActividadesYTotal()
+        {
+            Proyecto a = anadir("A"), b = anadir("B");
+            escribirTiempo(a, "1,5");
+            b.ActividadesProyecto.Text = "reunión";
+            form.limpiar.PerformClick();
+            Assert.Equal(0f, a.tiempoDedicado);
+            Assert.Equal("0,00", a.TiempoProyecto.Text);
+            Assert.Equal("", b.ActividadesProyecto.Text);
+            Assert.Equal("0,00", form.HorasTrabajo.Text);
         }
     }
 }
