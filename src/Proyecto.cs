@@ -318,12 +318,13 @@ namespace ApuntadorHoras
             int indexOrigen;
             int.TryParse(e.Data.GetData(DataFormats.Text).ToString(), out indexOrigen);
             Proyecto control = (Proyecto)flowPanel.Controls[indexOrigen];
+            int ajuste = indexOrigen < flowPanel.Controls.GetChildIndex(this) ? 1 : 0;
             if ((control.pinned && pinned) || (!control.pinned && !pinned))
             {
                 if (e.Y <= Mover.PointToScreen(Mover.Location).Y)
-                    flowPanel.Controls.SetChildIndex(control, flowPanel.Controls.GetChildIndex(this));
+                    flowPanel.Controls.SetChildIndex(control, flowPanel.Controls.GetChildIndex(this) - ajuste);
                 else
-                    flowPanel.Controls.SetChildIndex(control, flowPanel.Controls.GetChildIndex(this) + 1);
+                    flowPanel.Controls.SetChildIndex(control, flowPanel.Controls.GetChildIndex(this) + 1 - ajuste);
 
             }
         }

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -172,6 +173,25 @@ namespace ApuntadorHoras.Tests
             Assert.Equal("0,00", a.TiempoProyecto.Text);
             Assert.Equal("", b.ActividadesProyecto.Text);
             Assert.Equal("0,00", form.HorasTrabajo.Text);
+        }
+
+        private void soltar(Proyecto arrastrado, Proyecto destino, bool parteBaja)
+        {
+            Point punto = destino.PointToScreen(new Point(0, parteBaja ? destino.ClientSize.Height - 2 : 1));
+            DataObject datos = new DataObject(DataFormats.Text, indice(arrastrado).ToString());
+            lanzar(destino, "OnDragDrop", new DragEventArgs(datos, 0, punto.X, punto.Y, DragDropEffects.Move, DragDropEffects.Move));
+        }
+
+        [Fact]
+        public void arrastrarHaciaAbajoYHaciaArriba()
+        {
+            Proyecto a = anadir("A"), b = anadir("B"), c = anadir("C");
+            soltar(a, b, true);
+            Assert.Equal(new[] { 0, 1, 2 }, new[] { indice(b), indice(a), indice(c) });
+            soltar(b, c, false);
+            Assert.Equal(new[] { 0, 1, 2 }, new[] { indice(a), indice(b), indice(c) });
+            soltar(c, a, false);
+            Assert.Equal(new[] { 0, 1, 2 }, new[] { indice(c), indice(a), indice(b) });
         }
     }
 }
