@@ -23,24 +23,24 @@ namespace ApuntadorHoras.Tests
             form.Dispose();
         }
 
-        internal Proyecto anadir(string nombre)
+        private Proyecto anadir(string nombre)
         {
             form.nombreNuevoProyecto.Text = nombre;
             form.anadirProyecto.PerformClick();
             return (Proyecto)form.flowLayoutPanel1.Controls[form.flowLayoutPanel1.Controls.Count - 1];
         }
 
-        internal static void lanzar(object control, string evento, EventArgs e)
+        private static void lanzar(object control, string evento, EventArgs e)
         {
             control.GetType().GetMethod(evento, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(control, new object[] { e });
         }
 
-        internal static void pulsar(Proyecto proyecto, string boton)
+        private static void pulsar(Proyecto proyecto, string boton)
         {
             ((Button)proyecto.Controls[boton]).PerformClick();
         }
 
-        internal static void escribirTiempo(Proyecto proyecto, string texto)
+        private static void escribirTiempo(Proyecto proyecto, string texto)
         {
             proyecto.TiempoProyecto.Text = texto;
             lanzar(proyecto.TiempoProyecto, "OnLostFocus", EventArgs.Empty);
