@@ -54,7 +54,6 @@ namespace ApuntadorHoras
             this.nombreNuevoProyecto.Name = "nombreNuevoProyecto";
             this.nombreNuevoProyecto.Size = new System.Drawing.Size(150, 20);
             this.nombreNuevoProyecto.TabIndex = 0;
-            this.toolTip1.SetToolTip(this.nombreNuevoProyecto, "Nombre del proyecto nuevo");
             // 
             // anadirProyecto
             // 
@@ -94,7 +93,6 @@ namespace ApuntadorHoras
             this.HorasTrabajo.TabIndex = 4;
             this.HorasTrabajo.Text = "0,00";
             this.HorasTrabajo.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this.toolTip1.SetToolTip(this.HorasTrabajo, "Horas trabajadas en total");
             // 
             // redondear
             // 
@@ -105,7 +103,6 @@ namespace ApuntadorHoras
             this.redondear.Text = "Redondear";
             this.redondear.UseVisualStyleBackColor = true;
             this.redondear.Click += new System.EventHandler(this.redondear_Click);
-            this.toolTip1.SetToolTip(this.redondear, "Redondea el tiempo de cada proyecto a cuartos de hora");
             // 
             // ajustarMenores
             // 
@@ -116,7 +113,6 @@ namespace ApuntadorHoras
             this.ajustarMenores.TabIndex = 6;
             this.ajustarMenores.Text = "Ajustar menores";
             this.ajustarMenores.UseVisualStyleBackColor = true;
-            this.toolTip1.SetToolTip(this.ajustarMenores, "Sube a un cuarto de hora lo que no llega a un octavo");
             // 
             // limpiar
             // 
@@ -127,7 +123,6 @@ namespace ApuntadorHoras
             this.limpiar.Text = "Limpiar";
             this.limpiar.UseVisualStyleBackColor = true;
             this.limpiar.Click += new System.EventHandler(this.limpiar_Click);
-            this.toolTip1.SetToolTip(this.limpiar, "Pone a cero el tiempo y borra las actividades de todos los proyectos");
             // 
             // resultadoRedondeo
             // 
