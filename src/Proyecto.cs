@@ -200,13 +200,13 @@ namespace ApuntadorHoras
                 }
                 flowPanel.Controls.SetChildIndex(this, 0);
             }
-            ((Form1)form).numeroPins = pinPositions;
+            form.numeroPins = pinPositions;
         }
 
         private void Start_Click(object sender, EventArgs e)
         {
             toggleEstado();
-            ((Form1)form).checkActivos(this.started, this);
+            form.checkActivos(this.started, this);
         }
 
         public void toggleEstado(bool activado)
@@ -226,7 +226,7 @@ namespace ApuntadorHoras
             }
             else
             {
-                ((Form1)form).HorasTrabajo.ReadOnly = true;
+                form.HorasTrabajo.ReadOnly = true;
                 TiempoProyecto.ReadOnly = true;
                 Start.Text = "Stop";
                 Start.BackColor = Color.Green;
@@ -247,7 +247,7 @@ namespace ApuntadorHoras
         public void clearCosos()
         {
             tiempoDedicado = 0;
-            if (((Form1)form).formatoTiempo.Checked)
+            if (form.formatoTiempo.Checked)
                 TiempoProyecto.Text = "00:00:00";
             else
                 TiempoProyecto.Text = "0,00";
@@ -264,7 +264,7 @@ namespace ApuntadorHoras
             if (!started && ((TextBox)sender).Name == TiempoProyecto.Name)
             {
                 tiempoDedicado = 0;
-                if (((Form1)form).formatoTiempo.Checked)
+                if (form.formatoTiempo.Checked)
                 {
                     TimeSpan hms;
                     string input;
@@ -278,18 +278,18 @@ namespace ApuntadorHoras
                         input = TiempoProyecto.Text;
                     }
 
-                    if (TimeSpan.TryParseExact(input, "hh':'mm':'ss", ((Form1)form).ci, out hms))
+                    if (TimeSpan.TryParseExact(input, "hh':'mm':'ss", form.ci, out hms))
                     {
                         tiempoDedicado = (float)hms.TotalHours*multiplicador;
-                        ((Form1)form).actualizarHoras(0);
+                        form.actualizarHoras(0);
                     }
                     else
                         TiempoProyecto.Text = "00:00:00";
                 }
                 else
                 {
-                    if (float.TryParse(TiempoProyecto.Text, System.Globalization.NumberStyles.Float, ((Form1)form).ci, out tiempoDedicado))
-                        ((Form1)form).actualizarHoras(0);
+                    if (float.TryParse(TiempoProyecto.Text, NumberStyles.Float, form.ci, out tiempoDedicado))
+                        form.actualizarHoras(0);
                     else
                         TiempoProyecto.Text = "0,00";
                 }
@@ -331,7 +331,7 @@ namespace ApuntadorHoras
 
         public void actualizarFormato()
         {
-            if (((Form1)form).formatoTiempo.Checked)
+            if (form.formatoTiempo.Checked)
             {
                 string prefijo = "";
                 if (tiempoDedicado < 0)
